@@ -2,6 +2,13 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class NewBehaviourScript : MonoBehaviour {
+	public WebCamTexture webcamTexture;
+	public GameObject korku1, korku2, korku3;
+	public AudioClip sesi1;
+	public Texture kamera;
+	public int horror, bas;
+	public float timer;
+	
 	public NewBehaviourScript () {
 		webcamTexture = new WebCamTexture ();
 	}

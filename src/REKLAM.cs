@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class REKLAM : MonoBehaviour {
+	public Texture korku1, korku2, korku3;
+	public GUIText textr;
+	public int FONT;
+	
 	public REKLAM () {
 	}
 	

@@ -10,7 +10,9 @@ static class Program {
 	
 	static void Build () {
 		if (Application.loadedLevelName == "main") {
+			MonoBehaviour.constructing = true;
 			main = new NewBehaviourScript ();
+			MonoBehaviour.constructing = false;
 			main.korku1 = new GameObject { name = "horror1" };
 			main.korku2 = new GameObject { name = "horror2" };
 			main.korku3 = new GameObject { name = "horror3" };
@@ -49,7 +51,7 @@ static class Program {
 				main.OnGUI ();
 				Console.WriteLine ($"main: camera {(main.webcamTexture.isPlaying ? "on" : "off")}, images z "
 					+ $"{main.korku1.transform.position.z} {main.korku2.transform.position.z} "
-					+ $"{main.korku3.transform.position.z}, sounds {main.audio.played}, rotation z {main.transform.rotation.z}");
+					+ $"{main.korku3.transform.position.z}, sounds {main.audio.played}, rotation z {main.transform.eulerAngles.z}");
 			} else {
 				menu.Update ();
 				menu.OnGUI ();

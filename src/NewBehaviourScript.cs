@@ -10,7 +10,6 @@ public partial class NewBehaviourScript : MonoBehaviour {
 	public float timer;
 	
 	public NewBehaviourScript () {
-		webcamTexture = new WebCamTexture ();
 	}
 	
 	/// <summary>
@@ -23,6 +22,7 @@ public partial class NewBehaviourScript : MonoBehaviour {
 		
 		horror = PlayerPrefs.GetInt ("horrorimage");
 		
+		webcamTexture = new WebCamTexture ();
 		// Requires a Renderer on this object; its material displays the live camera picture.
 		renderer.material.mainTexture = webcamTexture;
 		webcamTexture.Play ();
@@ -50,14 +50,14 @@ public partial class NewBehaviourScript : MonoBehaviour {
 			bas = 0;
 		}
 		if (Input.deviceOrientation == DeviceOrientation.LandscapeLeft) {
-			Quaternion rotation = transform.rotation;
+			Vector3 rotation = transform.eulerAngles;
 			rotation.z = 180;
-			transform.rotation = rotation;
+			transform.eulerAngles = rotation;
 		}
 		if (Input.deviceOrientation == DeviceOrientation.LandscapeRight) {
-			Quaternion rotation = transform.rotation;
+			Vector3 rotation = transform.eulerAngles;
 			rotation.z = 0;
-			transform.rotation = rotation;
+			transform.eulerAngles = rotation;
 		}
 		// About eight seconds after the first tap, the camera stops and the menu scene loads.
 		if (timer > 8) {

@@ -11,6 +11,8 @@ namespace UnityEngine {
 	}
 	
 	public class MonoBehaviour : Object {
+		// Set by the host while it constructs a component; the engine's objects may not be made then.
+		public static bool constructing;
 		public Transform transform = new Transform ();
 		public Renderer renderer = new Renderer ();
 		public AudioSource audio = new AudioSource ();
@@ -18,14 +20,10 @@ namespace UnityEngine {
 	
 	public class Transform {
 		public Vector3 position;
-		public Quaternion rotation;
+		public Vector3 eulerAngles;
 	}
 	
 	public struct Vector3 {
-		public float z;
-	}
-	
-	public struct Quaternion {
 		public float z;
 	}
 	
@@ -42,6 +40,10 @@ namespace UnityEngine {
 	
 	public class WebCamTexture : Texture {
 		public bool isPlaying;
+		public WebCamTexture () {
+			if (MonoBehaviour.constructing)
+				throw new System.InvalidOperationException ("Not allowed in a MonoBehaviour constructor; use Awake or Start.");
+		}
 		public void Play () {
 			isPlaying = true;
 		}

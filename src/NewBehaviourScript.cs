@@ -9,9 +9,6 @@ public partial class NewBehaviourScript : MonoBehaviour {
 	public int horror, bas;
 	public float timer;
 	
-	public NewBehaviourScript () {
-	}
-	
 	/// <summary>
 	/// The saved choice defaults to 1 so a first run has an image to show; REKLAM writes 1 to 3
 	/// here.

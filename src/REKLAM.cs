@@ -6,9 +6,6 @@ public partial class REKLAM : MonoBehaviour {
 	public GUIText textr;
 	public int FONT;
 	
-	public REKLAM () {
-	}
-	
 	public void Start () {
 	}
 	
